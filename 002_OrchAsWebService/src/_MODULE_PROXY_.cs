@@ -1,7 +1,7 @@
 namespace OrchAsWebService {
 
     
-    [Microsoft.XLANGs.BaseTypes.MessageType(((Microsoft.XLANGs.BaseTypes.EXLangSAccess)(1)), ((Microsoft.XLANGs.BaseTypes.EXLangSMessageInfo)(4)), "OrchAsWebService.MathReq", new System.Type[] {
+    [Microsoft.XLANGs.BaseTypes.MessageType(Microsoft.XLANGs.BaseTypes.EXLangSAccess.ePublic, ((Microsoft.XLANGs.BaseTypes.EXLangSMessageInfo)(4)), "OrchAsWebService.MathReq", new System.Type[] {
             typeof(global::OrchAsWebService.MathReq)}, new string[] {
             "part"}, new System.Type[] {
             typeof(global::OrchAsWebService.__OrchAsWebService_MathReq__)}, 0, "http://OrchAsWebService.MathReq#Root")]
@@ -30,7 +30,7 @@ namespace OrchAsWebService {
     /// <summary>
     /// Same single-part layout as the request, bound to the response schema root.
     /// </summary>
-    [Microsoft.XLANGs.BaseTypes.MessageType(((Microsoft.XLANGs.BaseTypes.EXLangSAccess)(1)), ((Microsoft.XLANGs.BaseTypes.EXLangSMessageInfo)(4)), "OrchAsWebService.MathResp", new System.Type[] {
+    [Microsoft.XLANGs.BaseTypes.MessageType(Microsoft.XLANGs.BaseTypes.EXLangSAccess.ePublic, ((Microsoft.XLANGs.BaseTypes.EXLangSMessageInfo)(4)), "OrchAsWebService.MathResp", new System.Type[] {
             typeof(global::OrchAsWebService.MathResp)}, new string[] {
             "part"}, new System.Type[] {
             typeof(global::OrchAsWebService.__OrchAsWebService_MathResp__)}, 0, "http://OrchAsWebService.MathResp#Root")]
