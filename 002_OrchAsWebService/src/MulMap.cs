@@ -41,17 +41,15 @@ namespace OrchAsWebService {
         /// </summary>
         public override string[] SourceSchemas {
             get {
-                string[] __res = new string[1];
-                __res[0] = _strSrcSchemasList0;
-                return __res;
+                return new string[] {
+                        _strSrcSchemasList0};
             }
         }
         
         public override string[] TargetSchemas {
             get {
-                string[] __res = new string[1];
-                __res[0] = _strTrgSchemasList0;
-                return __res;
+                return new string[] {
+                        _strTrgSchemasList0};
             }
         }
     }
