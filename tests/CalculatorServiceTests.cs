@@ -33,7 +33,7 @@ namespace Tests {
         }
     }
     
-    public class JobTests {
+    public class OperationTests {
         
         [Xunit.Fact]
         public void AddGivesTheSum() {
@@ -56,7 +56,7 @@ namespace Tests {
         }
     }
     
-    public class RuleTests {
+    public class BadInputTests {
         
         // Each map checks its own inputs, so each operation gets one bad number.
         [Xunit.Theory]
